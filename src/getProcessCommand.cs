@@ -3,13 +3,12 @@ using System.Diagnostics;
 
 namespace cpinstalldemo
 {
+    [Cmdlet(VerbsCommon.Get, "Process")]
     public class getProcessCommand : Cmdlet
     {
         protected override void ProcessRecord()
         {
-            // The whole array goes out as one object; a caller that pipes this sees a single
-            // array, not each process.
-            WriteObject(Process.GetProcesses());
+            WriteObject(Process.GetProcesses(), true);
 
         }
     }
